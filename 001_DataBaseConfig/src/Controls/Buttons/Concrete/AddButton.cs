@@ -1,0 +1,13 @@
+using DataBaseConfig.Operations.Controls.EntryGrids.Concrete;
+using Grid = DataBaseConfig.Controls.Grids.Interfaces.IGrid;
+using DataBaseConfig.Controls.Buttons.Concrete.Values;
+using System.Windows;
+
+namespace DataBaseConfig.Controls.Buttons.Concrete {
+    class AddButton : Abstract.Button<AddButtonValues> {
+        public AddButton(Grid grid) {
+            // Each click constructs a new AddEntryGrid for the grid passed in.
+            this.Click += (sender, e) => new AddEntryGrid(grid);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DataBaseConfig.Controls.Labels.Concrete
+{
+    using Abstract;
+    using Values;
+
+    class AdapterLabel : Label<AdapterLabelValues>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace DataBaseConfig.Controls.Labels.Concrete
+{
+    using Abstract;
+    using Values;
+
+    /// <summary>
+    /// Label whose layout and text come from BuilderLabelValues.
+    /// </summary>
+    class BuilderLabel : Label<BuilderLabelValues>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using DataBaseConfig.Controls.Labels.Abstract;
+using DataBaseConfig.Controls.Labels.Concrete.Values;
+
+
+namespace DataBaseConfig.Controls.Labels.Concrete
+{
+    /// <summary>
+    /// Label whose caption and layout come from ExceptionAssemblyLabelValues.
+    /// </summary>
+    internal class ExceptionAssemblyLabel : Label<ExceptionAssemblyLabelValues>
+    {
+    }
+}

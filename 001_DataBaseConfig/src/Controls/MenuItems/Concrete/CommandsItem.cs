@@ -1,0 +1,10 @@
+using DataBaseConfig.Controls.MenuItems.Abstract;
+using DataBaseConfig.Controls.MenuItems.Concrete.Values;
+
+namespace DataBaseConfig.Controls.MenuItems.Concrete
+{
+    /// <summary>
+    /// Commands menu entry; its look comes from its values class.
+    /// </summary>
+    internal class CommandsItem : MenuItem<CommandsItemValues> {}
+}

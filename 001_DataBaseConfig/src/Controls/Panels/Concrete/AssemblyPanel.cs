@@ -1,0 +1,44 @@
+using System.Windows;
+using DataBaseConfig.Controls.Grids.Concrete;
+using DataBaseConfig.Controls.Interfaces;
+using DataBaseConfig.Controls.Panels.Abstract;
+
+namespace DataBaseConfig.Controls.Panels.Concrete
+{
+    /// <summary>
+    /// Panel for the assembly field on the setup tab. Text is read, written and cleared straight
+    /// through the grid's text box, with no checks.
+    /// </summary>
+    internal class AssemblyPanel : AbstractPanel,
+        IGetSource,
+        ISetSource<string>,
+        IClear
+    {
+        private AssemblyGrid Grid { get; set; }
+
+        public AssemblyPanel()
+        {
+            Margin = new Thickness(12,117,0,0);
+            
+            Grid = new AssemblyGrid();
+            
+            Children.Add(Grid);
+        }
+
+        public string GetSourceData()
+        {
+            return Grid.TextBox.Text;
+        }
+
+        public void SetSourceData(string data)
+        {
+            Grid.TextBox.Text = data; 
+        }
+
+        public void Clear()
+        {
+            // Clearing sets an empty string rather than null, so later reads get "" back.
+            Grid.TextBox.Text = "";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+
+namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
+{
+    using Abstract;
+    using Generic;
+
+    /// <summary>
+    /// Reads the builder type from the property list.
+    /// </summary>
+    class GetBuilderValues : GetPropertyValues<GetBuilderPropery>
+    {
+        /// <summary>
+        /// The match itself is done by GetBuilderPropery.
+        /// </summary>
+        public GetBuilderValues(List<XElement> properties)
+            : base(properties)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract;
+using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic.GetConnectionPropery;
+
+
+namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
+{
+    /// <summary>
+    /// Reads connection property values through GetConnectionPropery.
+    /// </summary>
+    internal class GetConnectionValues : GetPropertyValues<Connection>
+    {
+        #region Constructors.........
+
+        public GetConnectionValues(List<XElement> properties) :
+              base(properties)
+        {
+        }
+
+        #endregion
+    }
+}

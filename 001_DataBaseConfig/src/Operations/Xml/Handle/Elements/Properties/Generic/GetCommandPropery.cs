@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract;
+
+
+namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic
+{
+    /// <summary>
+    /// Finds "Command" elements, with "Name" as the key property.
+    /// </summary>
+    internal class GetCommandPropery : GetPropery
+    {
+        #region Constructors...........
+
+        public GetCommandPropery(List<XElement> elements) :
+               base(elements,
+                    "Name",
+                    "Command")
+        {
+        }
+
+        #endregion
+    }
+}

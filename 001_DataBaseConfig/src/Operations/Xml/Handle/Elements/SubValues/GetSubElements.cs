@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+using Adapter = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.AdapterDataElements;
+using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.ConnectionDataElements;
+using Command = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.CommandDataElements;
+using Builder = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.BuilderDataElements;
+
+
+namespace DataBaseConfig.Operations.Xml.Handle.Elements.SubValues
+{
+    /// <summary>
+    /// Splits one list of elements into four lists by kind: adapter, connection, command and
+    /// builder.
+    /// </summary>
+    internal class GetSubElements
+    {
+        #region Public Properties...............
+
+        public List<XElement> AdapterDataElements { get; set; }
+        public List<XElement> ConnectionDataElements { get; set; }
+        public List<XElement> CommandDataElements { get; set; }
+        public List<XElement> BuilderDataElements { get; set; }
+
+        #endregion
+
+        #region Constructors.....................
+
+        public GetSubElements(List<XElement> elements)
+        {
+            // Each wrapper receives the same full input list and keeps only its own kind, so the
+            // order of these lines does not matter.
+            AdapterDataElements = new Adapter(elements).Element;
+            ConnectionDataElements = new Connection(elements).Element;
+            CommandDataElements = new Command(elements).Element;
+            BuilderDataElements = new Builder(elements).Element;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using GenericDataBaseAccess.IoC.Paths.Extensions;
+using System;
+namespace GenericDataBaseAccess.IoC.Paths.Concrete
+{
+    internal class PathFor<T>
+    {
+        public string Path { get; set; }
+        public PathFor()
+        {
+            // For example, type A.B.C gives the path codebase\A\B\C.xml.
+            Path = new CodebasePath().Value + @"\" + typeof(T).FullName.Replace(".", @"\") + ".xml";
+        }
+    }
+}

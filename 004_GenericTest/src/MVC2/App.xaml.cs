@@ -1,0 +1,8 @@
+namespace MVC2
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}
