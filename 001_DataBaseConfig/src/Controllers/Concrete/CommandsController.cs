@@ -2,12 +2,10 @@ using DataBaseConfig.Controls.MenuItems.Concrete;
 using DataBaseConfig.Operations.Commands.Concrete;
 using DataBaseConfig.Operations.Controls.EntryGrids.Concrete;
 using DataBaseConfig.Operations.Controls.ListBox.Concrete;
-using DataBaseConfig.Operations.Controls.TabControls.Config.Concrete;
 using DataBaseConfig.Operations.Data.Concrete;
 using DataBaseConfig.Operations.Drop.Concrete;
 using DataBaseConfig.Operations.Extracts.Concrete;
 using DataBaseConfig.Operations.Helpers;
-using DataBaseConfig.Operations.Models.Concrete;
 using DataBaseConfig.Operations.Save.Concrete;
 using DataBaseConfig.Operations.Streams.Concrete.Template;
 using DataBaseConfig.Operations.Validation.Concrete;
@@ -24,7 +22,6 @@ namespace DataBaseConfig.Controllers.Concrete
     class CommandsController : Abstract.Controller
     {
         public CommandsController(IView view)
-            : base(view)
         {
             // The keyboard shortcuts and the File menu items call the same operations, so a change
             // to one should be made to both.

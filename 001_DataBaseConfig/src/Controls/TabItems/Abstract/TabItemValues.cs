@@ -14,6 +14,7 @@ namespace DataBaseConfig.Controls.TabItems.Abstract
         /// Content starts empty, and Margin starts at zero with top-left alignment.
         /// </summary>
         public object Content = "";
+        public object Header = "";
         public Thickness Margin = new Thickness(0, 0, 0, 0);
         public HorizontalAlignment HorizontalAlignment = HorizontalAlignment.Left;
         public VerticalAlignment VerticalAlignment = VerticalAlignment.Top;

@@ -11,7 +11,6 @@ namespace DataBaseConfig.Operations.Configuration.Concrete
     using Helpers;
     using Validation.Abstract;
     using Validation.Concrete;
-    using Xml.Handle.Xml.Abstract;
     using Xml.Handle.Xml.Concrete;
 
     /// <summary>

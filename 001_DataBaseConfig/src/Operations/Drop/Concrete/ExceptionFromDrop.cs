@@ -5,7 +5,6 @@ using DataBaseConfig.Views.Interfaces;
 using DataBaseConfig.Operations.Validation.Concrete;
 using DataBaseConfig.Operations.Config.Concrete;
 using DataBaseConfig.Operations.Controls.Menus.Config.Concrete;
-using DataBaseConfig.Operations.Controls.MenuItems.Config.Concrete;
 using DataBaseConfig.Operations.Helpers;
 using DataBaseConfig.Operations.Xml.Handle.Xml.Concrete;
 

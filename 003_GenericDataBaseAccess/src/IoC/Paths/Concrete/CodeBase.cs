@@ -1,10 +1,11 @@
 using System.Reflection;
+using GenericDataBaseAccess.IoC.Paths.Extensions;
 using GenericDataBaseAccess.IoC.Paths.Interfaces;
 
 namespace GenericDataBaseAccess.IoC.Paths.Concrete
 {
     /// <summary>
-    /// Supplies this assembly's CodeBase location, which is a URI string.
+    /// Supplies this assembly's code base as a local file path.
     /// </summary>
     internal class CodeBase : IPath
     {
@@ -19,7 +20,8 @@ namespace GenericDataBaseAccess.IoC.Paths.Concrete
         {
             Name = GetType().Assembly
                 .GetName()
-                .CodeBase;
+                .CodeBase
+                .ToUri();
         }
     }
 }

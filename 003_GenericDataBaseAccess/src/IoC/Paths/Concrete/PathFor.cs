@@ -7,8 +7,9 @@ namespace GenericDataBaseAccess.IoC.Paths.Concrete
         public string Path { get; set; }
         public PathFor()
         {
-            // For example, type A.B.C gives the path codebase\A\B\C.xml.
-            Path = new CodebasePath().Value + @"\" + typeof(T).FullName.Replace(".", @"\") + ".xml";
+            // For example, type A.B.C gives the path codebase/A/B/C.xml, with the system's separator.
+            char separator = System.IO.Path.DirectorySeparatorChar;
+            Path = new CodebasePath().Value + separator + typeof(T).FullName.Replace('.', separator) + ".xml";
         }
     }
 }

@@ -3,10 +3,13 @@ using DataBaseConfig.Controls.TabItems.Abstract;
 namespace DataBaseConfig.Controls.TabItems.Concrete.Values
 {
     /// <summary>
-    /// Values class with nothing of its own beyond the base.
+    /// Sets the header text of the Commands tab.
     /// </summary>
     internal class CommandsTabItemValues : TabItemValues
     {
-        public CommandsTabItemValues() {}
+        public CommandsTabItemValues()
+        {
+            Header = "Commands";
+        }
     }
 }

@@ -1,7 +1,5 @@
 using DataBaseConfig.Operations.Config.Concrete;
-using DataBaseConfig.Operations.Controls.MenuItems.Config.Concrete;
 using DataBaseConfig.Operations.Helpers;
-using DataBaseConfig.Operations.Streams.Concrete.Xml;
 
 namespace DataBaseConfig.Operations.Controls.Menus.Config.Concrete
 {

@@ -1,5 +1,4 @@
 using DataBaseConfig.Controls.Interfaces;
-using DataBaseConfig.Controls.SubData;
 using System.Xml.Linq;
 
 namespace DataBaseConfig.Operations.Controls.Menus.Save.Concrete

@@ -6,7 +6,7 @@ namespace DataBaseConfig.Operations.Controls.Menus.Save.Concrete
     /// <summary>
     /// Writes the control's current text into the named child element of the XML.
     /// </summary>
-    internal class SetElement
+    internal partial class SetElement
     {
         public SetElement(XElement xml, string element, IGetSource control)
         {

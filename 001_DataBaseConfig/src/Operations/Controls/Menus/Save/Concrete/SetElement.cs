@@ -3,7 +3,7 @@ using DataBaseConfig.Operations.Streams.Concrete.Template;
 
 namespace DataBaseConfig.Operations.Controls.Menus.Save.Concrete
 {
-    class SetElement
+    partial class SetElement
     {
         /// <summary>
         /// Sets the text of the first direct child with the given name; no element is created.

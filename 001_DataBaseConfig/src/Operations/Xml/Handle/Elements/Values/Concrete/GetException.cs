@@ -4,12 +4,12 @@ using DataBaseConfig.Operations.Xml.Handle.Elements.Values.Abstract;
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.Values.Concrete
 {
     /// <summary>
-    /// Reads the values of the "Exception" element.
+    /// Reads the Assembly value from an exception element.
     /// </summary>
     class GetException: GetElementValues
     {
         public GetException(XElement element): 
-            base(element, "Exception")
+            base(element, "Assembly")
         { }
     }
 }
