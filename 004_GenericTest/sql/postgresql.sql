@@ -3,18 +3,19 @@ DROP DATABASE IF EXISTS generictest;
 CREATE DATABASE generictest;
 \connect generictest
 
+-- The ids run from 0, so the count of movies is the next free id (Movies inserts its movie with it).
 CREATE TABLE movies (
-    id bigint NOT NULL,
+    id bigint PRIMARY KEY,
     title text NOT NULL,
     budget double precision NOT NULL
 );
 
 INSERT INTO movies (id, title, budget) VALUES
-    (1, 'Alien', 11000000),
-    (2, 'Jaws', 9000000),
-    (3, 'Rocky', 1000000),
-    (4, 'Tootsie', 21000000),
-    (5, 'Ghostbusters', 30000000);
+    (0, 'Alien', 11000000),
+    (1, 'Jaws', 9000000),
+    (2, 'Rocky', 1000000),
+    (3, 'Tootsie', 21000000),
+    (4, 'Ghostbusters', 30000000);
 
 -- The parameter is quoted so that its name matches the property MovieCount.Count.
 CREATE PROCEDURE movie_count(OUT "Count" bigint)
