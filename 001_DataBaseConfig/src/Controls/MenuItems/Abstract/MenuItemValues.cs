@@ -1,8 +1,7 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media;
-using System.Windows.Media.Imaging;
 using DataBaseConfig.IoC;
+using DataBaseConfig.Operations.Icons.Concrete;
 
 namespace DataBaseConfig.Controls.MenuItems.Abstract
 {
@@ -26,13 +25,7 @@ namespace DataBaseConfig.Controls.MenuItems.Abstract
         /// </summary>
         protected void SetIcon(string name)
         {
-            var bitmap = new BitmapImage();
-
-            bitmap.BeginInit();
-            bitmap.StreamSource = GetType().Assembly.GetManifestResourceStream("DataBaseConfig.Resources.Icons." + name);
-            bitmap.EndInit();
-
-            Icon = new Image() { Source = bitmap, Width = 16, Height = 16 };
+            Icon = new SetMenuIcon(GetType().Assembly.GetManifestResourceStream("DataBaseConfig.Resources.Icons." + name)).Icon;
         }
     }
 }

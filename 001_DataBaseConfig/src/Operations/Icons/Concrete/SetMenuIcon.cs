@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using DataBaseConfig.Operations.Resources.Abstract;
@@ -5,21 +6,20 @@ using DataBaseConfig.Operations.Resources.Abstract;
 namespace DataBaseConfig.Operations.Icons.Concrete
 {
     /// <summary>
-    /// Builds a 16 by 16 menu image from the embedded icon stream of T.
+    /// Builds a 16 by 16 menu image from an embedded icon stream.
     /// </summary>
-    class SetMenuIcon<T>
-        where T : ResourceStream, new()
+    class SetMenuIcon
     {
         public Image Icon { get; set; }
 
-        public SetMenuIcon()
+        public SetMenuIcon(Stream stream)
         {
             var bitmap = new BitmapImage();
 
             // StreamSource only takes effect if it is set between BeginInit and EndInit.
             bitmap.BeginInit();
 
-            bitmap.StreamSource = new T().Stream;
+            bitmap.StreamSource = stream;
 
             bitmap.EndInit();
 
@@ -31,6 +31,17 @@ namespace DataBaseConfig.Operations.Icons.Concrete
 
                 Height = 16
             };
+        }
+    }
+
+    /// <summary>
+    /// Builds a 16 by 16 menu image from the embedded icon stream of T.
+    /// </summary>
+    class SetMenuIcon<T> : SetMenuIcon
+        where T : ResourceStream, new()
+    {
+        public SetMenuIcon() : base(new T().Stream)
+        {
         }
     }
 }
