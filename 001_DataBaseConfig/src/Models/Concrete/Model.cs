@@ -12,14 +12,14 @@ namespace DataBaseConfig.Models.Concrete {
         private CommandsConfig Commands = new CommandsConfig();
         private ExceptionConfig Exception = new ExceptionConfig();
 
-        public SetupConfig SetupXml() => new ConfigureSetup(Setup).Config;
-        public SetupConfig SetupXml(DragEventArgs e) => new ConfigureSetup(Setup, e).Config;
+        public SetupConfig SetupXml() => Setup = new ConfigureSetup(Setup).Config;
+        public SetupConfig SetupXml(DragEventArgs e) => Setup = new ConfigureSetup(Setup, e).Config;
         public CommandsConfig CommandsXml() => new ConfigureCommands(Commands).Config;
         /// <summary>
         /// Both exception overloads start from the same stored object, so a failed open keeps what
         /// is already loaded.
         /// </summary>
-        public ExceptionConfig ExceptionXml() => new ConfigureException(Exception).Config;
-        public ExceptionConfig ExceptionXml(DragEventArgs e) => new ConfigureException(Exception, e).Config;
+        public ExceptionConfig ExceptionXml() => Exception = new ConfigureException(Exception).Config;
+        public ExceptionConfig ExceptionXml(DragEventArgs e) => Exception = new ConfigureException(Exception, e).Config;
     }
 }
