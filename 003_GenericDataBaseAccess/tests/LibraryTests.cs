@@ -2,6 +2,8 @@ using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using GenericDataBaseAccess.DataBase;
+using GenericDataBaseAccess.Generic.Interfaces;
+using GenericDataBaseAccess.IoC.TypeInference;
 using GenericTest.Types.Postgre;
 using TestTypes;
 using Xunit;
@@ -64,6 +66,13 @@ namespace GenericDataBaseAccess.Tests
             RecordingHandler.Last = null;
             Assert.Equal(-1, new NonQuery<Broken>(broken).Results);
             Assert.Contains("no_such_command", RecordingHandler.Last.Message);
+        }
+
+        [Fact]
+        public void A_resource_name_is_the_root_namespace_resources_and_the_type_name_at_any_depth()
+        {
+            Assert.Equal("GenericDataBaseAccess.Resources.ISelect.xml", new LastType<ISelect>().Name);
+            Assert.Equal("GenericDataBaseAccess.Resources.LibraryTests.xml", new LastType<LibraryTests>().Name);
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace GenericDataBaseAccess.IoC.TypeInference
             // A name with no dot gives -1 here, and Remove then throws.
             int from = fullName.IndexOf(".");
 
-            Name = fullName.Remove(from, fullName.IndexOf(".", from) - 1)
+            Name = fullName.Remove(from, fullName.LastIndexOf(".") - from + 1)
                 .Insert(from, ".Resources.") + ".xml";
         }
     }
