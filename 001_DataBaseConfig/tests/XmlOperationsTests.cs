@@ -149,8 +149,13 @@ namespace DataBaseConfig.Tests
         }
 
         [Fact]
-        public void A_file_that_breaks_its_schema_or_a_null_element_is_refused()
+        public void A_file_that_breaks_its_schema_or_is_not_well_formed_or_a_null_element_is_refused()
         {
+            string broken = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(broken, "<Commands><Command>SELECT 1</Commands>");
+            Assert.True(new ValidateCommandsXml(Load(broken)).HasErrors);
+            File.Delete(broken);
+
             XElement setup = Load(Shipped("PostgreSQL.xml"));
             setup.Elements("Property").Last().Remove();
             Assert.True(new ValidateSetupXml(setup).HasErrors);

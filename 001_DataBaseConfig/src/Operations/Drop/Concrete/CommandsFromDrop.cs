@@ -39,7 +39,7 @@ namespace DataBaseConfig.Operations.Drop.Concrete
                     var xmls = Directory.GetFiles(source, "*.xml", SearchOption.AllDirectories);
                     foreach (var xmlFile in xmls)
                     {
-                        // A malformed file throws here, and the rest of the drop is abandoned.
+                        // A malformed file loads as null, fails validation and is skipped.
                         var xml = new LoadXml(xmlFile).Element;
 
                         var error = new ValidateCommandsXml(xml).HasErrors;

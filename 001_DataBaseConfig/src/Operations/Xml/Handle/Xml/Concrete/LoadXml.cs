@@ -4,7 +4,8 @@ using System.Xml.Linq;
 namespace DataBaseConfig.Operations.Xml.Handle.Xml.Concrete
 {
     /// <summary>
-    /// Loads the root element of an XML file, with DTDs refused and whitespace ignored.
+    /// Loads the root element of an XML file, with DTDs refused and whitespace ignored; Element is
+    /// null when the file is not well-formed.
     /// </summary>
     internal class LoadXml
     {
@@ -12,7 +13,8 @@ namespace DataBaseConfig.Operations.Xml.Handle.Xml.Concrete
         public LoadXml(string path)
         {
             // Prohibiting DTDs and clearing the resolver stops the loader from fetching external
-            // entities; a file with a DTD throws.
+            // entities; a file with a DTD, like any file that is not well-formed, leaves Element
+            // null, which validation refuses.
             var settings = new XmlReaderSettings
             {
                 DtdProcessing = DtdProcessing.Prohibit,
@@ -22,7 +24,8 @@ namespace DataBaseConfig.Operations.Xml.Handle.Xml.Concrete
 
             using (var reader = XmlReader.Create(path, settings))
             {
-                Element = XDocument.Load(reader).Root;
+                try { Element = XDocument.Load(reader).Root; }
+                catch (XmlException) { }
             }
         }
     }
