@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract {
-    abstract class GetPropertyValues<T> : PropertyElement<T> where T : GetPropery {
+    abstract class GetPropertyValues<T> : PropertyElement<T> where T : GetProperty {
         public string Name { get; set; }
         public string Assembly { get; set; }
         public string Type { get; set; }

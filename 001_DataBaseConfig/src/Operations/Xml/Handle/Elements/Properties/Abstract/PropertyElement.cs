@@ -5,9 +5,9 @@ using DataBaseConfig.Operations.Xml.Handle.IoC.Activation;
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract
 {
     /// <summary>
-    /// Exposes the element found by a GetPropery subtype built from the properties.
+    /// Exposes the element found by a GetProperty subtype built from the properties.
     /// </summary>
-    abstract class PropertyElement<T> where T: GetPropery
+    abstract class PropertyElement<T> where T: GetProperty
     {
         protected XElement Element { get; set; }
 

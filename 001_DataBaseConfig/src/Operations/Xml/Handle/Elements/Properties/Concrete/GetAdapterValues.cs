@@ -7,11 +7,11 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete {
     /// These classes differ only in the property type argument; GetPropertyValues fills every
     /// field.
     /// </summary>
-    class GetCommandValues : Abstract.GetPropertyValues<GetCommandPropery> {
+    class GetCommandValues : Abstract.GetPropertyValues<GetCommandProperty> {
         public GetCommandValues(List<XElement> properties) : base(properties) {}
     }
 
-    class GetAdapterValues : Abstract.GetPropertyValues<GetAdapterPropery> {
+    class GetAdapterValues : Abstract.GetPropertyValues<GetAdapterProperty> {
         public GetAdapterValues(List<XElement> properties) : base(properties) {}
     }
 }

@@ -9,10 +9,10 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
     /// <summary>
     /// Reads the builder type from the property list.
     /// </summary>
-    class GetBuilderValues : GetPropertyValues<GetBuilderPropery>
+    class GetBuilderValues : GetPropertyValues<GetBuilderProperty>
     {
         /// <summary>
-        /// The match itself is done by GetBuilderPropery.
+        /// The match itself is done by GetBuilderProperty.
         /// </summary>
         public GetBuilderValues(List<XElement> properties)
             : base(properties)

@@ -2,13 +2,13 @@ using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract;
 using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic.GetConnectionPropery;
+using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic.GetConnectionProperty;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
 {
     /// <summary>
-    /// Reads connection property values through GetConnectionPropery.
+    /// Reads connection property values through GetConnectionProperty.
     /// </summary>
     internal class GetConnectionValues : GetPropertyValues<Connection>
     {

@@ -7,9 +7,9 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic
     /// <summary>
     /// Selects the property whose Name is "Connection" from the given elements.
     /// </summary>
-    class GetConnectionPropery: GetPropery
+    class GetConnectionProperty: GetProperty
     {
-        public GetConnectionPropery(List<XElement> elements): 
+        public GetConnectionProperty(List<XElement> elements): 
             base(elements, "Name", "Connection")
         { }
     }

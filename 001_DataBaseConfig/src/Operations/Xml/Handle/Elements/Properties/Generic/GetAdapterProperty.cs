@@ -8,12 +8,12 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic
     /// <summary>
     /// Finds the property element whose Name attribute equals Adapter.
     /// </summary>
-    class GetAdapterPropery : GetPropery
+    class GetAdapterProperty : GetProperty
     {
         /// <summary>
         /// Attribute name and value are fixed; change them here if the XML layout changes.
         /// </summary>
-        public GetAdapterPropery(List<XElement> elements)
+        public GetAdapterProperty(List<XElement> elements)
             : base(elements, "Name", "Adapter")
         {
         }

@@ -8,11 +8,11 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic
     /// <summary>
     /// Finds "Command" elements, with "Name" as the key property.
     /// </summary>
-    internal class GetCommandPropery : GetPropery
+    internal class GetCommandProperty : GetProperty
     {
         #region Constructors...........
 
-        public GetCommandPropery(List<XElement> elements) :
+        public GetCommandProperty(List<XElement> elements) :
                base(elements,
                     "Name",
                     "Command")

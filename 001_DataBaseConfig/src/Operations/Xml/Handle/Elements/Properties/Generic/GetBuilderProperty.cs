@@ -8,12 +8,12 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic
     /// <summary>
     /// Finds the property element whose Name attribute equals Builder.
     /// </summary>
-    class GetBuilderPropery : GetPropery
+    class GetBuilderProperty : GetProperty
     {
         /// <summary>
         /// The match is against the Name attribute, not the element name.
         /// </summary>
-        public GetBuilderPropery(List<XElement> elements)
+        public GetBuilderProperty(List<XElement> elements)
             : base(elements, "Name", "Builder")
         {
         }
