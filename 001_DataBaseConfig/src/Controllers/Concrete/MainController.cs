@@ -3,10 +3,7 @@ using DataBaseConfig.Operations.Drop.Concrete;
 using DataBaseConfig.Operations.Extracts.Concrete;
 using DataBaseConfig.Views.Interfaces;
 using System.Windows;
-using Commands = DataBaseConfig.Controls.TabItems.Concrete.CommandsTabItem;
-using DragEvent = System.Windows.DragEventArgs;
-using Exception = DataBaseConfig.Controls.TabItems.Concrete.ExceptionsTabItem;
-using Setup = DataBaseConfig.Controls.TabItems.Concrete.SetupTabItem;
+using DataBaseConfig.Controls.TabItems.Concrete;
 
 
 namespace DataBaseConfig.Controllers.Concrete
@@ -21,13 +18,13 @@ namespace DataBaseConfig.Controllers.Concrete
         public MainController(IView view)
         {
             // Local functions capture the view, so every handler acts on the same window.
-            void OnPreviewDropException(object sender, DragEvent e)
+            void OnPreviewDropException(object sender, DragEventArgs e)
             {
                 new ExtractException(view,
                                      Model.ExceptionXml(e));
             }
 
-            void OnPreviewDropCommands(object sender, DragEvent e)
+            void OnPreviewDropCommands(object sender, DragEventArgs e)
             {
                 // Commands are dropped straight into the list box of the commands tab, not into
                 // the whole view.
@@ -35,15 +32,15 @@ namespace DataBaseConfig.Controllers.Concrete
                                      e);
             }
 
-            void OnPreviewDropSetup(object sender, DragEvent e)
+            void OnPreviewDropSetup(object sender, DragEventArgs e)
             {
                 new ExtractSetup(view, Model.SetupXml(e));
             }
 
             // AddPreviewDrop returns the view, which lets the three registrations chain.
-            view.AddPreviewDrop<Setup>(OnPreviewDropSetup)
-                .AddPreviewDrop<Commands>(OnPreviewDropCommands)
-                .AddPreviewDrop<Exception>(OnPreviewDropException);
+            view.AddPreviewDrop<SetupTabItem>(OnPreviewDropSetup)
+                .AddPreviewDrop<CommandsTabItem>(OnPreviewDropCommands)
+                .AddPreviewDrop<ExceptionsTabItem>(OnPreviewDropException);
         }
 
         #endregion

@@ -1,11 +1,10 @@
+using DataBaseConfig.Operations.Config.Concrete;
 using DataBaseConfig.Operations.Configuration.Abstract;
-using CommandsConfig = DataBaseConfig.Operations.Config.Concrete.CommandsConfig;
-using Fill = DataBaseConfig.Operations.Fills.Concrete.FillCommands;
-using File = DataBaseConfig.Operations.Files.Concrete.OpenXmlFile;
-using FileName = DataBaseConfig.Operations.Helpers.FileName;
-using Load = DataBaseConfig.Operations.Xml.Handle.Xml.Concrete.LoadXml;
-using Valid = DataBaseConfig.Operations.Validation.Concrete.ValidateCommandsXml;
-using FromOpen = DataBaseConfig.Operations.Validation.Concrete.FromOpen;
+using DataBaseConfig.Operations.Fills.Concrete;
+using DataBaseConfig.Operations.Files.Concrete;
+using DataBaseConfig.Operations.Helpers;
+using DataBaseConfig.Operations.Validation.Concrete;
+using DataBaseConfig.Operations.Xml.Handle.Xml.Concrete;
 
 
 namespace DataBaseConfig.Operations.Configuration.Concrete
@@ -20,21 +19,17 @@ namespace DataBaseConfig.Operations.Configuration.Concrete
         /// </summary>
         public ConfigureCommands(CommandsConfig c) : base(c)
         {
-            FileName.CommandsFile = new File().FileName;
+            FileName.CommandsFile = new OpenXmlFile().FileName;
 
             // A cancelled dialog gives a null name, which FromOpen rejects.
-            var validateCommands = new FromOpen(FileName.CommandsFile);
-
-            if (validateCommands.IsValid)
+            if (new FromOpen(FileName.CommandsFile).IsValid)
             {
-                var xml = new Load(FileName.CommandsFile).Element;
-
-                var valid = new Valid(xml);
+                var xml = new LoadXml(FileName.CommandsFile).Element;
 
                 // Config is only replaced when the file passes schema checks; otherwise the base
                 // value stays.
-                if (!valid.HasErrors)
-                    Config = new Fill(FileName.CommandsFile).Config;
+                if (!new ValidateCommandsXml(xml).HasErrors)
+                    Config = new FillCommands(FileName.CommandsFile).Config;
             }
         }
 

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Adapter = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.AdapterDataElements;
-using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.ConnectionDataElements;
-using Command = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.CommandDataElements;
-using Builder = DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete.BuilderDataElements;
+using DataBaseConfig.Operations.Xml.Handle.Elements.Data.Concrete;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.SubValues
@@ -29,10 +26,10 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.SubValues
         {
             // Each wrapper receives the same full input list and keeps only its own kind, so the
             // order of these lines does not matter.
-            AdapterDataElements = new Adapter(elements).Element;
-            ConnectionDataElements = new Connection(elements).Element;
-            CommandDataElements = new Command(elements).Element;
-            BuilderDataElements = new Builder(elements).Element;
+            AdapterDataElements = new AdapterDataElements(elements).Element;
+            ConnectionDataElements = new ConnectionDataElements(elements).Element;
+            CommandDataElements = new CommandDataElements(elements).Element;
+            BuilderDataElements = new BuilderDataElements(elements).Element;
         }
 
         #endregion

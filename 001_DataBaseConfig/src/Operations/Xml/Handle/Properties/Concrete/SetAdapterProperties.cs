@@ -1,10 +1,10 @@
 using System.Xml.Linq;
-using Adapter = DataBaseConfig.Operations.Xml.Handle.Properties.Abstract.SetProperties;
+using DataBaseConfig.Operations.Xml.Handle.Properties.Abstract;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Properties.Concrete
 {
-    internal class SetAdapterProperties : Adapter
+    internal class SetAdapterProperties : SetProperties
     {
         #region Constructors.........
 

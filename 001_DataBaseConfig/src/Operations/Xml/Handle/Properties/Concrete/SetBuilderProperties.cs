@@ -1,10 +1,10 @@
 using System.Xml.Linq;
-using Builder = DataBaseConfig.Operations.Xml.Handle.Properties.Abstract.SetProperties;
+using DataBaseConfig.Operations.Xml.Handle.Properties.Abstract;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Properties.Concrete
 {
-    internal class SetBuilderProperties : Builder
+    internal class SetBuilderProperties : SetProperties
     {
         /// <summary>
         /// Applies the shared property logic to "Builder" elements.

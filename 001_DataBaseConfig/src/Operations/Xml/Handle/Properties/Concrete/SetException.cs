@@ -1,10 +1,10 @@
 using System.Xml.Linq;
-using Exceptions = DataBaseConfig.Operations.Xml.Handle.Properties.Abstract.SetExceptions;
+using DataBaseConfig.Operations.Xml.Handle.Properties.Abstract;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Properties.Concrete
 {
-    internal class SetException : Exceptions
+    internal class SetException : SetExceptions
     {
 
         #region Constructors....

@@ -2,7 +2,6 @@ using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Abstract;
 using DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Connection = DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Generic.GetConnectionProperty;
 
 
 namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
@@ -10,7 +9,7 @@ namespace DataBaseConfig.Operations.Xml.Handle.Elements.Properties.Concrete
     /// <summary>
     /// Reads connection property values through GetConnectionProperty.
     /// </summary>
-    internal class GetConnectionValues : GetPropertyValues<Connection>
+    internal class GetConnectionValues : GetPropertyValues<GetConnectionProperty>
     {
         #region Constructors.........
 
