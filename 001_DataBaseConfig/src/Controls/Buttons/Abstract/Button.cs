@@ -12,7 +12,7 @@ namespace DataBaseConfig.Controls.Buttons.Abstract {
 
         public Button() {
             Values = Activator.CreateInstance<T>();
-            ActivateMembers members = new ActivateMembers(this);
+            new ActivateMembers(this);
         }
     }
 }

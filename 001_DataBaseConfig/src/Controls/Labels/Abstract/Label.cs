@@ -12,7 +12,7 @@ namespace DataBaseConfig.Controls.Labels.Abstract {
 
         public Label() {
             Values = Activator.CreateInstance<T>();
-            ActivateMembers members = new ActivateMembers(this);
+            new ActivateMembers(this);
         }
     }
 }

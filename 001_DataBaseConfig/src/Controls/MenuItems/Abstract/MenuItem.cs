@@ -15,7 +15,7 @@ namespace DataBaseConfig.Controls.MenuItems.Abstract {
 
         public MenuItem() {
             Values = Activator.CreateInstance<T>();
-            ActivateMembers members = new ActivateMembers(this);
+            new ActivateMembers(this);
         }
 
         public MenuItem<T> AddClick<K>(Action<object, RoutedEventArgs> method) where K : class, IClick {

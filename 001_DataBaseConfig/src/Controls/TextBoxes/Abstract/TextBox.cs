@@ -14,7 +14,7 @@ namespace DataBaseConfig.Controls.TextBoxes.Abstract {
             // Values must exist before ActivateMembers runs, since it is handed this fully
             // populated instance.
             Values = Activator.CreateInstance<T>();
-            ActivateMembers members = new ActivateMembers(this);
+            new ActivateMembers(this);
         }
     }
 }

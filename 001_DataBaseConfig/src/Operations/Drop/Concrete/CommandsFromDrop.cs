@@ -26,9 +26,7 @@ namespace DataBaseConfig.Operations.Drop.Concrete
                 {
                     var xml = new LoadXml(source).Element;
 
-                    var error = new ValidateCommandsXml(xml).HasErrors;
-
-                    if (!error)
+                    if (!new ValidateCommandsXml(xml).HasErrors)
                     {
                         listBox.Items.Add(new CommandsEntry(source));
                     }
@@ -42,9 +40,7 @@ namespace DataBaseConfig.Operations.Drop.Concrete
                         // A malformed file loads as null, fails validation and is skipped.
                         var xml = new LoadXml(xmlFile).Element;
 
-                        var error = new ValidateCommandsXml(xml).HasErrors;
-
-                        if (!error)
+                        if (!new ValidateCommandsXml(xml).HasErrors)
                         {
                             listBox.Items.Add(new CommandsEntry(xmlFile));
                         }

@@ -25,7 +25,7 @@ namespace DataBaseConfig.Operations.Fills.Concrete
             // The property list is read once and shared by the type readers and the sub-element
             // reader.
             List<XElement> properties = new GetXmlProperties(xml).Properties;
-            GetSubElements e = new GetSubElements(properties);
+            GetSubElements subElements = new GetSubElements(properties);
 
             // Each reader picks its own property out of the shared list, so the order of these
             // lines does not matter.
@@ -35,9 +35,9 @@ namespace DataBaseConfig.Operations.Fills.Concrete
             Config.Builder = new GetBuilderValues(properties).Type;
 
             // Only adapter, connection and command carry data elements; builder has none.
-            Config.AdapterDataElements = e.AdapterDataElements;
-            Config.ConnectionDataElements = e.ConnectionDataElements;
-            Config.CommandDataElements = e.CommandDataElements;
+            Config.AdapterDataElements = subElements.AdapterDataElements;
+            Config.ConnectionDataElements = subElements.ConnectionDataElements;
+            Config.CommandDataElements = subElements.CommandDataElements;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace DataBaseConfig.Operations.Controls.EntryGrids.Concrete
             int count = new CountChildren<EntryGrid>(children).Count;
 
             // The count is checked first because RemoveAt(-1) would throw when there are none.
-            if (new CountChildren<EntryGrid>(children).Count > 0)
+            if (count > 0)
                 children.RemoveAt(count - 1);
         }
     }
