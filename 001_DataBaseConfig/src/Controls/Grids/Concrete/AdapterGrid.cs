@@ -12,7 +12,7 @@ namespace DataBaseConfig.Controls.Grids.Concrete
     /// </summary>
     internal class AdapterGrid : AbstractGrid
     {
-        #region Propertys.................
+        #region Properties................
 
         public TypeTextBox TextBox { get; set; }
 

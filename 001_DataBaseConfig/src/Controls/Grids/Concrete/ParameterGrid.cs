@@ -10,7 +10,7 @@ namespace DataBaseConfig.Controls.Grids.Concrete
     /// </summary>
     internal class ParameterGrid : AbstractGrid
     {
-        #region Propertys...................
+        #region Properties..................
 
         public ParameterTextBox TextBox { get; set; }
 

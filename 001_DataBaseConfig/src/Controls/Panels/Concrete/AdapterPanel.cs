@@ -18,7 +18,7 @@ namespace DataBaseConfig.Controls.Panels.Concrete
                                        Interfaces.ISetSource<List<XElement>>,
                                        Interfaces.IClear
     {
-        #region Propertys.................
+        #region Properties................
 
         private AdapterHolderGrid Grid { get; set; }
 

@@ -12,7 +12,7 @@ namespace DataBaseConfig.Controls.Panels.Concrete
                                       Interfaces.ISetSource<string>,
                                       Interfaces.IClear
     {
-        #region Propertys.................
+        #region Properties................
 
         private BuilderGrid Grid { get; set; }
 

@@ -13,7 +13,7 @@ namespace DataBaseConfig.Controls.Panels.Concrete
                                       Interfaces.ISetSource<string>,
                                       Interfaces.IClear
     {
-        #region Propertys.................
+        #region Properties................
 
         private HandlerGrid Grid { get; set; }
 

@@ -18,8 +18,7 @@ namespace DataBaseConfig.Controls.TabItems.Abstract
 
         public TabItem()
         {
-            // For reference T, default(T) is null, so a new instance is always created.
-            Values = default(T) != null ? default(T) : Activator.CreateInstance<T>();
+            Values = Activator.CreateInstance<T>();
             // Runs after Values is set, since activation may read it.
             new ActivateMembers(this);
         }
