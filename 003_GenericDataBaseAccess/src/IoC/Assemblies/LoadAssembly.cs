@@ -8,7 +8,7 @@ namespace GenericDataBaseAccess.IoC.Assemblies
         public LoadAssembly(string source)
         {
             // The source is first turned into a local path. LoadFrom throws if no file is there.
-            Assembly = Assembly.LoadFrom(new UriPathForAssembly(source).Value);
+            Assembly = Assembly.LoadFrom(new PathForAssembly(source).Value);
         }
     }
 }

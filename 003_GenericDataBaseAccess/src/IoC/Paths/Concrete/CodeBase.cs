@@ -21,7 +21,7 @@ namespace GenericDataBaseAccess.IoC.Paths.Concrete
             Name = GetType().Assembly
                 .GetName()
                 .CodeBase
-                .ToUri();
+                .ToLocalPath();
         }
     }
 }

@@ -4,9 +4,9 @@ using GenericDataBaseAccess.IoC.Paths.Extensions;
 namespace GenericDataBaseAccess.IoC.Paths.Concrete
 {
     /// <summary>
-    /// Builds a URI for an assembly file that sits beside this library.
+    /// Builds the local path of an assembly file that sits beside this library.
     /// </summary>
-    internal class UriPathForAssembly
+    internal class PathForAssembly
     {
         private string value;
         public string Value
@@ -15,11 +15,11 @@ namespace GenericDataBaseAccess.IoC.Paths.Concrete
             set { this.value = value; }
         }
 
-        public UriPathForAssembly(string assembly)
+        public PathForAssembly(string assembly)
         {
-            // For example, the code base folder plus "x.dll" becomes the URI of that file.
+            // For example, the code base folder plus "x.dll" becomes the local path of that file.
             Value = Path.Combine(new CodebasePath().Value, assembly)
-                .ToUri();
+                .ToLocalPath();
         }
     }
 }
