@@ -11,7 +11,7 @@ namespace GenericDataBaseAccess.IoC.TypeInference
         {
             // The type is looked up only in this assembly. GetType returns null if the name is
             // unknown.
-            Type = Assembly.GetExecutingAssembly().GetType(this.GetConfig(@"Type"));
+            Type = Assembly.GetExecutingAssembly().GetType(this.GetConfig("Type"));
         }
     }
 }

@@ -5,7 +5,7 @@ namespace GenericDataBaseAccess.IoC.TypeInference
     internal class TypeOf<T> : AbstractType<T>
     {
         /// <summary>
-        /// The names the "Assembly" and "Type" elements that locate the type.
+        /// Names the "Assembly" and "Type" elements that locate the type.
         /// </summary>
         public TypeOf() : base("Assembly", "Type") { }
     }

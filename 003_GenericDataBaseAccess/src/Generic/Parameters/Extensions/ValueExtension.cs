@@ -19,8 +19,8 @@ namespace GenericDataBaseAccess.Generic.Parameters.Extensions
         {
             var attributes = property.GetCustomAttributes(true);
 
-            return (attributes.OfType<OutputAttribute>().Any() ||
-                attributes.OfType<InputOutputAttribute>().Any()) ||
+            return attributes.OfType<OutputAttribute>().Any() ||
+                attributes.OfType<InputOutputAttribute>().Any() ||
                 attributes.OfType<ReturnAttribute>().Any();
         }
 

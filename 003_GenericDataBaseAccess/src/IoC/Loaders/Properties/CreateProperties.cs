@@ -8,7 +8,7 @@ namespace GenericDataBaseAccess.IoC.Loaders.Properties
     internal class CreateProperties<T>
     {
         public CreateProperties(
-            T control,
+            T source,
             List<PropertyInfo> properties,
             Dictionary<string, Entry> dictionary)
         {
@@ -17,7 +17,7 @@ namespace GenericDataBaseAccess.IoC.Loaders.Properties
             properties
                 .Where(property => dictionary.Keys.Contains(property.Name))
                 .ToList()
-                .ForEach(property => new SetValue<T>(control, property, dictionary));
+                .ForEach(property => new SetValue<T>(source, property, dictionary));
         }
     }
 }
