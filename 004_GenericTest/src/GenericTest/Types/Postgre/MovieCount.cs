@@ -8,7 +8,6 @@ namespace GenericTest.Types.Postgre
         /// Marks Count as an output value written back after the query.
         /// </summary>
         [OutputAttribute]
-
         public long Count { get; set; }
     }
 }
